@@ -2,22 +2,16 @@ using Xunit;
 
 public class ChangePasswordTests
 {
-    static FormSession Submit(Site site, string memberId, string userId, string password, string newPassword, string confirm = null)
-    {
-        return new FormSession(site.Url).Post(("txtGroupID", memberId), ("txtClientID", userId), ("txtPassword", password),
-            ("txtNewPwd", newPassword), ("txtConfirmPwd", confirm ?? newPassword), ("btnSubmit", "Submit"));
-    }
-
     [Fact]
     public void ChangeSucceedsThenTheOldPasswordIsRefusedAndTheNewOneAccepted()
     {
         using var site = new Site();
-        FormSession page = Submit(site, "M1001", "trader1", "Trade123", "Trade456");
+        FormSession page = site.Submit("M1001", "trader1", "Trade123", "Trade456");
         Assert.Equal("Your password has been changed.", page.Text("lblLogonMsg"));
         Assert.DoesNotContain("value=\"trader1\"", page.Tag("txtClientID"));
 
-        Assert.Equal("Invalid Member Id, User Id or password.", Submit(site, "M1001", "TRADER1", "Trade123", "Trade789").Text("lblLogonMsg"));
-        Assert.Equal("Your password has been changed.", Submit(site, "M1001", "TRADER1", "Trade456", "Trade123").Text("lblLogonMsg"));
+        Assert.Equal("Invalid Member Id, User Id or password.", site.Submit("M1001", "TRADER1", "Trade123", "Trade789").Text("lblLogonMsg"));
+        Assert.Equal("Your password has been changed.", site.Submit("M1001", "TRADER1", "Trade456", "Trade123").Text("lblLogonMsg"));
     }
 
     [Theory]
@@ -26,22 +20,22 @@ public class ChangePasswordTests
     public void WrongOldPasswordOrMemberIdChangesNothing(string memberId, string password)
     {
         using var site = new Site();
-        Assert.Equal("Invalid Member Id, User Id or password.", Submit(site, memberId, "TRADER1", password, "Trade456").Text("lblLogonMsg"));
-        Assert.Equal("Your password has been changed.", Submit(site, "M1001", "TRADER1", "Trade123", "Trade456").Text("lblLogonMsg"));
+        Assert.Equal("Invalid Member Id, User Id or password.", site.Submit(memberId, "TRADER1", password, "Trade456").Text("lblLogonMsg"));
+        Assert.Equal("Your password has been changed.", site.Submit("M1001", "TRADER1", "Trade123", "Trade456").Text("lblLogonMsg"));
     }
 
     [Fact]
     public void WithXPlazaOffTheMemberIdIsNeitherAskedNorChecked()
     {
         using var site = new Site("XPlaza=OFF");
-        Assert.Equal("Your password has been changed.", Submit(site, "", "TRADER1", "Trade123", "Trade456").Text("lblLogonMsg"));
+        Assert.Equal("Your password has been changed.", site.Submit("", "TRADER1", "Trade123", "Trade456").Text("lblLogonMsg"));
     }
 
     [Fact]
     public void EmptyBoxesGiveReadableMessages()
     {
         using var site = new Site();
-        FormSession page = Submit(site, "", "", "", "");
+        FormSession page = site.Submit("", "", "", "");
         Assert.Equal("Please enter your Member Id. Please enter your User Id. Please enter your password. "
             + "Please enter a new password. Please confirm the new password.", page.Text("chgpwdValidationSummary"));
     }
@@ -58,17 +52,17 @@ public class ChangePasswordTests
     public void EachValidatorRefusesItsCaseAndNothingChanges(string userId, string password, string newPassword, string confirm, string message)
     {
         using var site = new Site();
-        FormSession page = Submit(site, "M1001", userId, password, newPassword, confirm);
+        FormSession page = site.Submit("M1001", userId, password, newPassword, confirm);
         Assert.Contains(message, page.Text("chgpwdValidationSummary"));
         Assert.Equal("", page.Text("lblLogonMsg"));
-        Assert.Equal("Your password has been changed.", Submit(site, "M1001", "TRADER1", "Trade123", "Trade456").Text("lblLogonMsg"));
+        Assert.Equal("Your password has been changed.", site.Submit("M1001", "TRADER1", "Trade123", "Trade456").Text("lblLogonMsg"));
     }
 
     [Fact]
     public void ClearEmptiesTheFormAndItsMessages()
     {
         using var site = new Site();
-        FormSession page = Submit(site, "M1001", "TRADER1", "Wrong123", "Trade456");
+        FormSession page = site.Submit("M1001", "TRADER1", "Wrong123", "Trade456");
         page.Post(("txtGroupID", "M1001"), ("txtClientID", "TRADER1"), ("btnRefresh", "Clear"));
         Assert.Equal("", page.Text("lblLogonMsg"));
         Assert.Equal("", page.Text("chgpwdValidationSummary"));

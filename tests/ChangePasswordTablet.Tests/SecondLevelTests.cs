@@ -14,12 +14,6 @@ public class SecondLevelTests
         return (((hash[offset] & 0x7f) << 24 | hash[offset + 1] << 16 | hash[offset + 2] << 8 | hash[offset + 3]) % 1000000).ToString("D6");
     }
 
-    static FormSession Submit(Site site, string memberId, string userId, string password = "Trade123", string newPassword = "Trade456")
-    {
-        return new FormSession(site.Url).Post(("txtGroupID", memberId), ("txtClientID", userId), ("txtPassword", password),
-            ("txtNewPwd", newPassword), ("txtConfirmPwd", newPassword), ("btnSubmit", "Submit"));
-    }
-
     static FormSession Authenticate(FormSession page, string code, string code2 = "")
     {
         return page.Post(("txtGroupID", "M1002"), ("txtClientID", "TRADER2"), ("txtOtp1", code), ("txtOtp2", code2), ("btnAuthenticate", "Submit"));
@@ -29,7 +23,7 @@ public class SecondLevelTests
     public void TokenRightCodeMakesTheChange()
     {
         using var site = new Site();
-        FormSession page = Submit(site, "M1002", "TRADER2");
+        FormSession page = site.Submit("M1002", "TRADER2");
         Assert.True(page.Shown("divSecondLevelAuth") && page.Shown("divAuthSubmit") && page.Shown("divSynch"));
         Assert.Equal("Enter the code:", page.Text("lblOtp1"));
         Assert.Equal("", page.Text("lblLogonMsg"));
@@ -37,14 +31,14 @@ public class SecondLevelTests
         Authenticate(page, Hotp("TRADER2", 0));
         Assert.Equal("Your password has been changed.", page.Text("lblLogonMsg"));
         Assert.False(page.Shown("divSecondLevelAuth"));
-        Assert.True(Submit(site, "M1002", "TRADER2", "Trade456", "Trade789").Shown("divSecondLevelAuth"));
+        Assert.True(site.Submit("M1002", "TRADER2", "Trade456", "Trade789").Shown("divSecondLevelAuth"));
     }
 
     [Fact]
     public void TokenWrongOrEmptyCodeChangesNothing()
     {
         using var site = new Site();
-        FormSession page = Submit(site, "M1002", "TRADER2");
+        FormSession page = site.Submit("M1002", "TRADER2");
         Assert.Equal("Please enter the code.", Authenticate(page, "").Text("chgpwdValidationSummary"));
         Assert.Equal("The code is wrong. Please try again.", Authenticate(page, "000000").Text("lblAuth"));
         Assert.True(page.Shown("divSecondLevelAuth"));
@@ -55,7 +49,7 @@ public class SecondLevelTests
     public void ResyncTakesTwoConsecutiveCodesBeyondTheLookAheadWindow()
     {
         using var site = new Site();
-        FormSession page = Submit(site, "M1002", "TRADER2");
+        FormSession page = site.Submit("M1002", "TRADER2");
         Assert.Equal("The code is wrong. Please try again.", Authenticate(page, Hotp("TRADER2", 20)).Text("lblAuth"));
 
         page.Post(("txtGroupID", "M1002"), ("txtClientID", "TRADER2"), ("__EVENTTARGET", "hylSync"));
@@ -74,7 +68,7 @@ public class SecondLevelTests
     public void CipherRightDigitsMakeTheChangeAndTheDisclaimerOpens()
     {
         using var site = new Site();
-        FormSession page = Submit(site, "M1003", "TRADER3");
+        FormSession page = site.Submit("M1003", "TRADER3");
         Assert.True(page.Shown("CipherOtpMsgtag") && page.Shown("divGenPTN") && page.Shown("divDisclaimer"));
         Assert.Contains("value=\"true\"", page.Tag("hidCPFlag"));
         Assert.Contains("Keep your cipher card safe", page.Page);
@@ -94,7 +88,7 @@ public class SecondLevelTests
     public void RegenerateGivesANewChallengeOnlyAfterTheCoolingPeriod(string coolingPeriod, bool waits)
     {
         using var site = new Site("CoolingPeriod=" + coolingPeriod);
-        FormSession page = Submit(site, "M1003", "TRADER3");
+        FormSession page = site.Submit("M1003", "TRADER3");
         string challenge = Challenge(page);
         page.Post(("txtGroupID", "M1003"), ("txtClientID", "TRADER3"), ("hpGenerateCipher", "Regenerate"));
         Assert.Equal(waits, challenge == Challenge(page));

@@ -53,6 +53,13 @@ public class Site : IDisposable
         throw new TimeoutException("the site did not start at " + Url);
     }
 
+    /// <summary>A new visitor's Submit of the form.</summary>
+    public FormSession Submit(string memberId, string userId, string password = "Trade123", string newPassword = "Trade456", string confirm = null)
+    {
+        return new FormSession(Url).Post(("txtGroupID", memberId), ("txtClientID", userId), ("txtPassword", password),
+            ("txtNewPwd", newPassword), ("txtConfirmPwd", confirm ?? newPassword), ("btnSubmit", "Submit"));
+    }
+
     static string FindRoot()
     {
         string folder = AppContext.BaseDirectory;
