@@ -52,7 +52,7 @@ public partial class ChangePwd : FT.BasePage
         strFtReserved = Setting("FtReserved");
         useVKCaption = FTWebText.Get("useVKCaption");
         lblLogonMsg.Text = lblAuth.Text = lblMsg.Text = lblCoolingPeriodText.Text = "";
-        rfvGroupId.Enabled = revGroupId.Enabled = bXPlazaEnabled;
+        txtGroupID.Visible = rfvGroupId.Enabled = revGroupId.Enabled = bXPlazaEnabled;
         revProxyIP.Enabled = revProxyPort.Enabled = bXPlazaEnabled && chkUseProxy.Checked;
         revPassword.ValidationExpression = revNewPassword.ValidationExpression = revConfirmPassword.ValidationExpression = Setting("PasswordPolicy");
         divPwdPolicy.InnerText = Setting("PasswordPolicyText");

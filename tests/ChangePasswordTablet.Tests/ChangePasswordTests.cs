@@ -28,7 +28,9 @@ public class ChangePasswordTests
     public void WithXPlazaOffTheMemberIdIsNeitherAskedNorChecked()
     {
         using var site = new Site("XPlaza=OFF");
-        Assert.Equal("Your password has been changed.", site.Submit("", "TRADER1", "Trade123", "Trade456").Text("lblLogonMsg"));
+        FormSession page = new FormSession(site.Url).Post(("txtClientID", "TRADER1"), ("txtPassword", "Trade123"),
+            ("txtNewPwd", "Trade456"), ("txtConfirmPwd", "Trade456"), ("btnSubmit", "Submit"));
+        Assert.Equal("Your password has been changed.", page.Text("lblLogonMsg"));
     }
 
     [Fact]
