@@ -625,7 +625,7 @@ namespace ASP {
             @__ctrl.ID = "aTnC";
             @__ctrl.Attributes["tabindex"] = "17";
             @__ctrl.Attributes["class"] = "lnkTxtB txtbd cptr";
-            @__ctrl.HRef = "<%=strTnC %>";
+            @__ctrl.HRef = "../Files/CipherTnC.htm";
             @__ctrl.Target = "_blank";
             @__ctrl.Attributes["rel"] = "noreferrer noopener";
             global::System.Web.UI.LiteralControl @__ctrl1;

@@ -87,13 +87,12 @@ namespace ASP {
             @__ctrl.ErrorMessage = "Please enter a valid Port";
             
             // Unlike the IP pattern this one has no ^ or $ anchors. The regular-expression
-            // validator still requires the whole input to match, so "8080" passes and "80800"
-            // fails because it is five digits.
-            @__ctrl.ValidationExpression = "([0-9]{1,4})";
+            // validator still requires the whole input to match, so "10080" passes and "100800"
+            // fails because it is six digits.
+            @__ctrl.ValidationExpression = "([0-9]{1,5})";
             
             // This one starts disabled as well and is governed the same way as the IP validator.
-            // When enabled it covers ports 0 to 9999 only, so a five-digit port such as 65535 is
-            // rejected.
+            // When enabled it covers ports of up to five digits, such as 65535.
             @__ctrl.Enabled = false;
             
             @__ctrl.SetFocusOnError = true;

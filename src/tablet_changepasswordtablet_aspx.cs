@@ -347,9 +347,7 @@ __ctrl.ID = "txtProxyPort";
 
 __ctrl.Attributes["tabindex"] = "10";
 
-// MaxLength 4 allows ports up to 9999. Five-digit ports, for example 8080 fits but 10080 does not,
-// cannot be typed in this field.
-__ctrl.MaxLength = 4;
+__ctrl.MaxLength = 5;
 
         object[] __pageInspectorData37 = new object[] {__ctrl, null, 8435, 83, false};
             __PageInspector_SetTraceData(__pageInspectorData37);

@@ -1,4 +1,5 @@
 using System.Net;
+using System.Text.RegularExpressions;
 using Xunit;
 
 public class OpenPageTests
@@ -16,5 +17,7 @@ public class OpenPageTests
         }
         Assert.Equal(memberId, page.Tag("txtGroupID") != null);
         Assert.Equal(HttpStatusCode.OK, page.Get("../Images/logoT.gif").StatusCode);
+        string terms = Regex.Match(page.Page, "id=\"aTnC\"[^>]* href=\"([^\"]*)\"").Groups[1].Value;
+        Assert.Equal(HttpStatusCode.OK, page.Get(WebUtility.HtmlDecode(terms)).StatusCode);
     }
 }
