@@ -14,100 +14,72 @@ namespace ASP {
             
         // Each Write is bracketed by an End/Begin pair of Page Inspector tracing calls. The End
         // call first closes the span opened before this method was entered.
-        object[] __pageInspectorData0 = new object[] {__w};
-        __PageInspector_EndRenderTracing(__pageInspectorData0);
+        __PageInspector_EndRenderTracing(new object[] { __w });
         // Each trace record is the writer, the markup file path, a character offset into that
         // file, a length, and a flag. The flag is true for literal markup and false for code or
         // expression blocks. For example, 6068 and 56 mark the opening appmode div.
-        object[] __pageInspectorData1 = new object[] {__w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 6068, 56, true};
-            __PageInspector_BeginRenderTracing(__pageInspectorData1);
+            __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 6068, 56, true });
             __w.Write("\r\n                                    <div id=\"appmode\">");
-        object[] __pageInspectorData2 = new object[] {__w};
-        __PageInspector_EndRenderTracing(__pageInspectorData2);
-        object[] __pageInspectorData3 = new object[] {__w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 6124, 19, false};
-            __PageInspector_BeginRenderTracing(__pageInspectorData3);
+        __PageInspector_EndRenderTracing(new object[] { __w });
+            __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 6124, 19, false });
             // appmodeCaption is written as is, with no HTML encoding, so any markup it holds
             // reaches the browser unchanged.
             __w.Write(appmodeCaption);
-        object[] __pageInspectorData4 = new object[] {__w};
-        __PageInspector_EndRenderTracing(__pageInspectorData4);
-        object[] __pageInspectorData5 = new object[] {__w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 6143, 105, true};
-            __PageInspector_BeginRenderTracing(__pageInspectorData5);
+        __PageInspector_EndRenderTracing(new object[] { __w });
+            __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 6143, 105, true });
             __w.Write("</div>\r\n                                    <div class=\"formw\">\r\n                                        ");
-        object[] __pageInspectorData6 = new object[] {__w};
-        __PageInspector_EndRenderTracing(__pageInspectorData6);
-        object[] __pageInspectorData7 = new object[] {__w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 6248, 74, false};
-            __PageInspector_BeginRenderTracing(__pageInspectorData7);
+        __PageInspector_EndRenderTracing(new object[] { __w });
+            __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 6248, 74, false });
              // This is an ordinal string comparison. When strFtReserved is null, or holds any
              // value other than "0", such as "00" or " 0", the whole refresh span is skipped,
              // including Controls[0].
              if (strFtReserved == "0") { 
-        object[] __pageInspectorData8 = new object[] {__w};
-        __PageInspector_EndRenderTracing(__pageInspectorData8);
-        object[] __pageInspectorData9 = new object[] {__w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 6322, 94, true};
-            __PageInspector_BeginRenderTracing(__pageInspectorData9);
+        __PageInspector_EndRenderTracing(new object[] { __w });
+            __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 6322, 94, true });
             __w.Write("\r\n                                        <span>\r\n                                            ");
-        object[] __pageInspectorData10 = new object[] {__w};
-        __PageInspector_EndRenderTracing(__pageInspectorData10);
+        __PageInspector_EndRenderTracing(new object[] { __w });
         
     // Controls[0] is rendered only inside the strFtReserved == "0" branch. If the check fails it
     // is never rendered, but it stays in the control tree. Reordering the children of divAppMode
     // would render the wrong control here.
     parameterContainer.Controls[0].RenderControl(__w);
 
-        object[] __pageInspectorData11 = new object[] {__w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 6572, 135, true};
-            __PageInspector_BeginRenderTracing(__pageInspectorData11);
+            __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 6572, 135, true });
             __w.Write("\r\n                                            <label id=\"lblRefresh\" class=\"row tcR\">\r\n                                                ");
-        object[] __pageInspectorData12 = new object[] {__w};
-        __PageInspector_EndRenderTracing(__pageInspectorData12);
-        object[] __pageInspectorData12a = new object[] {__w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 6707, 19, false};
-            __PageInspector_BeginRenderTracing(__pageInspectorData12a);
+        __PageInspector_EndRenderTracing(new object[] { __w });
+            __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 6707, 19, false });
             // refreshCaption is written unencoded, in the same way as appmodeCaption.
             __w.Write(refreshCaption);
-        object[] __pageInspectorData13 = new object[] {__w};
-        __PageInspector_EndRenderTracing(__pageInspectorData13);
-        object[] __pageInspectorData14 = new object[] {__w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 6726, 145, true};
-            __PageInspector_BeginRenderTracing(__pageInspectorData14);
+        __PageInspector_EndRenderTracing(new object[] { __w });
+            __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 6726, 145, true });
             __w.Write("\r\n                                            </label>\r\n                                        </span>\r\n                                        ");
-        object[] __pageInspectorData15 = new object[] {__w};
-        __PageInspector_EndRenderTracing(__pageInspectorData15);
+        __PageInspector_EndRenderTracing(new object[] { __w });
         // This trace span covers the closing brace of the conditional, 5 characters at offset
         // 6871. It is opened even when the branch was not taken.
-        object[] __pageInspectorData16 = new object[] {__w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 6871, 5, false};
-            __PageInspector_BeginRenderTracing(__pageInspectorData16);
+            __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 6871, 5, false });
              } 
-        object[] __pageInspectorData17 = new object[] {__w};
-        __PageInspector_EndRenderTracing(__pageInspectorData17);
-        object[] __pageInspectorData18 = new object[] {__w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 6876, 94, true};
-            __PageInspector_BeginRenderTracing(__pageInspectorData18);
+        __PageInspector_EndRenderTracing(new object[] { __w });
+            __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 6876, 94, true });
             __w.Write("\r\n                                        <span>\r\n                                            ");
-        object[] __pageInspectorData19 = new object[] {__w};
-        __PageInspector_EndRenderTracing(__pageInspectorData19);
+        __PageInspector_EndRenderTracing(new object[] { __w });
         
     // Controls[1] is rendered whatever strFtReserved holds. It must remain the second child of the
     // container.
     parameterContainer.Controls[1].RenderControl(__w);
 
-        object[] __pageInspectorData20 = new object[] {__w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 7076, 131, true};
-            __PageInspector_BeginRenderTracing(__pageInspectorData20);
+            __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 7076, 131, true });
             __w.Write("\r\n                                            <label id=\"Label1\" class=\"row tcR\">\r\n                                                ");
-        object[] __pageInspectorData21 = new object[] {__w};
-        __PageInspector_EndRenderTracing(__pageInspectorData21);
-        object[] __pageInspectorData21a = new object[] {__w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 7207, 18, false};
-            __PageInspector_BeginRenderTracing(__pageInspectorData21a);
+        __PageInspector_EndRenderTracing(new object[] { __w });
+            __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 7207, 18, false });
             // streamCaption is written unencoded.
             __w.Write(streamCaption);
-        object[] __pageInspectorData22 = new object[] {__w};
-        __PageInspector_EndRenderTracing(__pageInspectorData22);
-        object[] __pageInspectorData23 = new object[] {__w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 7225, 181, true};
-            __PageInspector_BeginRenderTracing(__pageInspectorData23);
+        __PageInspector_EndRenderTracing(new object[] { __w });
+            __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 7225, 181, true });
             __w.Write("\r\n                                            </label>\r\n                                        </span>\r\n                                    </div>\r\n                                ");
-        object[] __pageInspectorData24 = new object[] {__w};
-        __PageInspector_EndRenderTracing(__pageInspectorData24);
+        __PageInspector_EndRenderTracing(new object[] { __w });
         // The trace span opened here is left open when the method returns. It is closed by
         // whatever rendering follows.
-        object[] __pageInspectorData25 = new object[] {__w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 7406, 6, false};
-            __PageInspector_BeginRenderTracing(__pageInspectorData25);
+            __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/ChangePasswordTablet.aspx", 7406, 6, false });
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]
@@ -118,8 +90,7 @@ __ctrl = new System.Web.UI.LiteralControl("                                    \
 
         // Build-time trace data takes a null file path in place of the writer's path, together
         // with the offset 7516 and length 74 of this literal.
-        object[] __pageInspectorData26 = new object[] {__ctrl, null, 7516, 74, true};
-            __PageInspector_SetTraceData(__pageInspectorData26);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 7516, 74, true });
 
             return __ctrl;
         }
@@ -144,8 +115,7 @@ __ctrl.ID = "FTWebLiteral6";
 
 __ctrl.Text = "Use Proxy";
 
-        object[] __pageInspectorData27 = new object[] {__ctrl, null, 7590, 88, false};
-            __PageInspector_SetTraceData(__pageInspectorData27);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 7590, 88, false });
 
             return __ctrl;
         }
@@ -156,8 +126,7 @@ __ctrl.Text = "Use Proxy";
 
 __ctrl = new System.Web.UI.LiteralControl("                                   \r\n                                    ");
 
-        object[] __pageInspectorData28 = new object[] {__ctrl, null, 7678, 73, true};
-            __PageInspector_SetTraceData(__pageInspectorData28);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 7678, 73, true });
 
             return __ctrl;
         }
@@ -183,8 +152,7 @@ __ctrl.Attributes["tabindex"] = "8";
 // nothing is posted for this control.
 __ctrl.Value = "check";
 
-        object[] __pageInspectorData29 = new object[] {__ctrl, null, 7751, 84, false};
-            __PageInspector_SetTraceData(__pageInspectorData29);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 7751, 84, false });
 
             return __ctrl;
         }
@@ -195,8 +163,7 @@ __ctrl.Value = "check";
 
 __ctrl = new System.Web.UI.LiteralControl("                                    \r\n                                ");
 
-        object[] __pageInspectorData30 = new object[] {__ctrl, null, 7835, 70, true};
-            __PageInspector_SetTraceData(__pageInspectorData30);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 7835, 70, true });
 
             return __ctrl;
         }
@@ -237,8 +204,7 @@ __ctrl.Attributes["style"] = "display: none";
 
         // Offset 7446 and length 465 cover the whole dvUseProxy element in the markup, including
         // all of its children.
-        object[] __pageInspectorData31 = new object[] {__ctrl, null, 7446, 465, false};
-            __PageInspector_SetTraceData(__pageInspectorData31);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 7446, 465, false });
 
             return __ctrl;
         }
@@ -251,8 +217,7 @@ __ctrl.Attributes["style"] = "display: none";
 __ctrl = new System.Web.UI.LiteralControl("\r\n                                    <div class=\"row\">                                       \r\n                " +
                         "                        ");
 
-        object[] __pageInspectorData32 = new object[] {__ctrl, null, 8001, 136, true};
-            __PageInspector_SetTraceData(__pageInspectorData32);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 8001, 136, true });
 
             return __ctrl;
         }
@@ -272,8 +237,7 @@ __ctrl.ID = "FTWebLiteral7";
 
 __ctrl.Text = "Proxy IP/Port:";
 
-        object[] __pageInspectorData33 = new object[] {__ctrl, null, 8137, 93, false};
-            __PageInspector_SetTraceData(__pageInspectorData33);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 8137, 93, false });
 
             return __ctrl;
         }
@@ -285,8 +249,7 @@ __ctrl.Text = "Proxy IP/Port:";
 __ctrl = new System.Web.UI.LiteralControl("                                        \r\n                                        " +
                         "");
 
-        object[] __pageInspectorData34 = new object[] {__ctrl, null, 8230, 82, true};
-            __PageInspector_SetTraceData(__pageInspectorData34);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 8230, 82, true });
 
             return __ctrl;
         }
@@ -312,8 +275,7 @@ __ctrl.Attributes["tabindex"] = "9";
 // still send a longer value, so server code must check the length itself.
 __ctrl.MaxLength = 15;
 
-        object[] __pageInspectorData35 = new object[] {__ctrl, null, 8312, 81, false};
-            __PageInspector_SetTraceData(__pageInspectorData35);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 8312, 81, false });
 
             return __ctrl;
         }
@@ -324,8 +286,7 @@ __ctrl.MaxLength = 15;
 
 __ctrl = new System.Web.UI.LiteralControl("\r\n                                        ");
 
-        object[] __pageInspectorData36 = new object[] {__ctrl, null, 8393, 42, true};
-            __PageInspector_SetTraceData(__pageInspectorData36);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 8393, 42, true });
 
             return __ctrl;
         }
@@ -349,8 +310,7 @@ __ctrl.Attributes["tabindex"] = "10";
 
 __ctrl.MaxLength = 5;
 
-        object[] __pageInspectorData37 = new object[] {__ctrl, null, 8435, 83, false};
-            __PageInspector_SetTraceData(__pageInspectorData37);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 8435, 83, false });
 
             return __ctrl;
         }
@@ -366,8 +326,7 @@ __ctrl = new System.Web.UI.LiteralControl("                                     
                         "\n                                    <div class=\"row\">                                        \r\n" +
                         "                                        ");
 
-        object[] __pageInspectorData38 = new object[] {__ctrl, null, 8518, 221, true};
-            __PageInspector_SetTraceData(__pageInspectorData38);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 8518, 221, true });
 
             return __ctrl;
         }
@@ -387,8 +346,7 @@ __ctrl.ID = "FTWebLiteral8";
 
 __ctrl.Text = "Proxy UserId:";
 
-        object[] __pageInspectorData39 = new object[] {__ctrl, null, 8739, 92, false};
-            __PageInspector_SetTraceData(__pageInspectorData39);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 8739, 92, false });
 
             return __ctrl;
         }
@@ -399,8 +357,7 @@ __ctrl.Text = "Proxy UserId:";
 
 __ctrl = new System.Web.UI.LiteralControl("                                       \r\n                                        ");
 
-        object[] __pageInspectorData40 = new object[] {__ctrl, null, 8831, 81, true};
-            __PageInspector_SetTraceData(__pageInspectorData40);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 8831, 81, true });
 
             return __ctrl;
         }
@@ -424,8 +381,7 @@ __ctrl.Attributes["tabindex"] = "11";
 
 __ctrl.MaxLength = 30;
 
-        object[] __pageInspectorData41 = new object[] {__ctrl, null, 8912, 83, false};
-            __PageInspector_SetTraceData(__pageInspectorData41);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 8912, 83, false });
 
             return __ctrl;
         }
@@ -438,8 +394,7 @@ __ctrl = new System.Web.UI.LiteralControl("                                     
                         "\n                                    <div class=\"row\">                                        \r\n" +
                         "                                        ");
 
-        object[] __pageInspectorData42 = new object[] {__ctrl, null, 8995, 221, true};
-            __PageInspector_SetTraceData(__pageInspectorData42);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 8995, 221, true });
 
             return __ctrl;
         }
@@ -459,8 +414,7 @@ __ctrl.ID = "FTWebLiteral9";
 
 __ctrl.Text = "Proxy Password:";
 
-        object[] __pageInspectorData43 = new object[] {__ctrl, null, 9216, 94, false};
-            __PageInspector_SetTraceData(__pageInspectorData43);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 9216, 94, false });
 
             return __ctrl;
         }
@@ -471,8 +425,7 @@ __ctrl.Text = "Proxy Password:";
 
 __ctrl = new System.Web.UI.LiteralControl("                                       \r\n                                        ");
 
-        object[] __pageInspectorData44 = new object[] {__ctrl, null, 9310, 81, true};
-            __PageInspector_SetTraceData(__pageInspectorData44);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 9310, 81, true });
 
             return __ctrl;
         }
@@ -499,8 +452,7 @@ __ctrl.MaxLength = 30;
 
 __ctrl.Attributes["autocomplete"] = "off";
 
-        object[] __pageInspectorData45 = new object[] {__ctrl, null, 9391, 104, false};
-            __PageInspector_SetTraceData(__pageInspectorData45);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 9391, 104, false });
 
             return __ctrl;
         }
@@ -514,8 +466,7 @@ __ctrl = new System.Web.UI.LiteralControl("                                     
                         "\n                                    <div class=\"row\">\r\n                                " +
                         "        <label class=\"cptr\">\r\n                                            ");
 
-        object[] __pageInspectorData46 = new object[] {__ctrl, null, 9495, 247, true};
-            __PageInspector_SetTraceData(__pageInspectorData46);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 9495, 247, true });
 
             return __ctrl;
         }
@@ -537,8 +488,7 @@ __ctrl.ID = "FTWebLiteral10";
 // into display text is decided inside that control.
 __ctrl.Text = "ProxyIPPwdMsg";
 
-        object[] __pageInspectorData47 = new object[] {__ctrl, null, 9742, 93, false};
-            __PageInspector_SetTraceData(__pageInspectorData47);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 9742, 93, false });
 
             return __ctrl;
         }
@@ -551,8 +501,7 @@ __ctrl = new System.Web.UI.LiteralControl("\r\n                                 
                         "</label>\r\n                                    </div>\r\n                    " +
                         "            ");
 
-        object[] __pageInspectorData48 = new object[] {__ctrl, null, 9835, 128, true};
-            __PageInspector_SetTraceData(__pageInspectorData48);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 9835, 128, true });
 
             return __ctrl;
         }
@@ -626,8 +575,7 @@ __ctrl.Attributes["style"] = "display: none";
         // Offset 7945 and length 2024 cover the full divProxy element. That starts after the end
         // of dvUseProxy at 7446 + 465 = 7911, leaving a 34-character gap for the markup between
         // them.
-        object[] __pageInspectorData49 = new object[] {__ctrl, null, 7945, 2024, false};
-            __PageInspector_SetTraceData(__pageInspectorData49);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 7945, 2024, false });
 
             return __ctrl;
         }
@@ -699,8 +647,7 @@ __ctrl.Attributes["class"] = "clear tc5";
             // it does not render produces no output.
             __ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.__RenderchangePwd));
 
-        object[] __pageInspectorData50 = new object[] {__ctrl, null, 1789, 53, false};
-            __PageInspector_SetTraceData(__pageInspectorData50);
+            __PageInspector_SetTraceData(new object[] { __ctrl, null, 1789, 53, false });
 
             return __ctrl;
         }
