@@ -131,8 +131,7 @@ namespace ASP {
             // When an object activator is registered, it builds the control; otherwise the control
             // is created directly. If GetService returned null, the ID assignment below would
             // throw a NullReferenceException.
-            global::System.IServiceProvider provider = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (provider != null) {
+            if (global::System.Web.HttpRuntime.WebObjectActivator != null) {
                 result = (global::System.Web.UI.HtmlControls.HtmlInputCheckBox)global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputCheckBox));
             } else {
                 result = new global::System.Web.UI.HtmlControls.HtmlInputCheckBox();
@@ -156,8 +155,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::ASP.usercontrols_vkuc_ascx __BuildControlVKUC2() {
             global::ASP.usercontrols_vkuc_ascx result;
-            global::System.IServiceProvider provider = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (provider != null) {
+            if (global::System.Web.HttpRuntime.WebObjectActivator != null) {
                 result = (global::ASP.usercontrols_vkuc_ascx)global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::ASP.usercontrols_vkuc_ascx));
             } else {
                 result = new global::ASP.usercontrols_vkuc_ascx();
@@ -215,8 +213,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::FTWebControl.FTWebLiteral __BuildControlFTWebLiteral11() {
             global::FTWebControl.FTWebLiteral result;
-            global::System.IServiceProvider provider = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (provider != null) {
+            if (global::System.Web.HttpRuntime.WebObjectActivator != null) {
                 result = (global::FTWebControl.FTWebLiteral)global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::FTWebControl.FTWebLiteral));
             } else {
                 result = new global::FTWebControl.FTWebLiteral();
@@ -234,8 +231,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.WebControls.TextBox __BuildControltxtCode() {
             global::System.Web.UI.WebControls.TextBox result;
-            global::System.IServiceProvider provider = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (provider != null) {
+            if (global::System.Web.HttpRuntime.WebObjectActivator != null) {
                 result = (global::System.Web.UI.WebControls.TextBox)global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.WebControls.TextBox));
             } else {
                 result = new global::System.Web.UI.WebControls.TextBox();
@@ -257,8 +253,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::FTWebControl.FTWebLabel __BuildControllblMsg() {
             global::FTWebControl.FTWebLabel result;
-            global::System.IServiceProvider provider = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (provider != null) {
+            if (global::System.Web.HttpRuntime.WebObjectActivator != null) {
                 result = (global::FTWebControl.FTWebLabel)global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::FTWebControl.FTWebLabel));
             } else {
                 result = new global::FTWebControl.FTWebLabel();
@@ -278,8 +273,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::FTWebControl.FTWebLiteral __BuildControlFTWebLiteral12() {
             global::FTWebControl.FTWebLiteral result;
-            global::System.IServiceProvider provider = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (provider != null) {
+            if (global::System.Web.HttpRuntime.WebObjectActivator != null) {
                 result = (global::FTWebControl.FTWebLiteral)global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::FTWebControl.FTWebLiteral));
             } else {
                 result = new global::FTWebControl.FTWebLiteral();
@@ -309,8 +303,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.WebControls.Button __BuildControlbtnSubmit() {
             global::System.Web.UI.WebControls.Button result;
-            global::System.IServiceProvider provider = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (provider != null) {
+            if (global::System.Web.HttpRuntime.WebObjectActivator != null) {
                 result = (global::System.Web.UI.WebControls.Button)global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.WebControls.Button));
             } else {
                 result = new global::System.Web.UI.WebControls.Button();
@@ -342,8 +335,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.WebControls.Button __BuildControlbtnRefresh() {
             global::System.Web.UI.WebControls.Button result;
-            global::System.IServiceProvider provider = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (provider != null) {
+            if (global::System.Web.HttpRuntime.WebObjectActivator != null) {
                 result = (global::System.Web.UI.WebControls.Button)global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.WebControls.Button));
             } else {
                 result = new global::System.Web.UI.WebControls.Button();
@@ -377,8 +369,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.HtmlControls.HtmlInputHidden __BuildControlhidCoolingPeriod() {
             global::System.Web.UI.HtmlControls.HtmlInputHidden result;
-            global::System.IServiceProvider provider = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (provider != null) {
+            if (global::System.Web.HttpRuntime.WebObjectActivator != null) {
                 result = (global::System.Web.UI.HtmlControls.HtmlInputHidden)global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden));
             } else {
                 result = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
@@ -491,8 +482,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private global::System.Web.UI.HtmlControls.HtmlInputText __BuildControltxtOtp1() {
             global::System.Web.UI.HtmlControls.HtmlInputText result;
-            global::System.IServiceProvider provider = global::System.Web.HttpRuntime.WebObjectActivator;
-            if (provider != null) {
+            if (global::System.Web.HttpRuntime.WebObjectActivator != null) {
                 result = (global::System.Web.UI.HtmlControls.HtmlInputText)global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputText));
             } else {
                 result = new global::System.Web.UI.HtmlControls.HtmlInputText();

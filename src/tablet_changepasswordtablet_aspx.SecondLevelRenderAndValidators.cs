@@ -152,8 +152,7 @@ __PageInspector_BeginRenderTracing(new object[] { __w, __file, 17222, 6, false }
 
 // When an object activator is registered, the validator is resolved through it. Otherwise it is
 // constructed directly. Either way, the same instance is stored in the field and returned.
-System.IServiceProvider svc = (System.IServiceProvider)System.Web.HttpRuntime.WebObjectActivator;
-if (svc != null) {
+if (System.Web.HttpRuntime.WebObjectActivator != null) {
 @__ctrl = (global::FTWebControl.FTWebRequiredFieldValidator)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::FTWebControl.FTWebRequiredFieldValidator));
 }
 else {
@@ -185,8 +184,7 @@ return @__ctrl;
     private global::FTWebControl.FTWebRegularExpressionValidator __BuildControlrevGroupId() {
         global::FTWebControl.FTWebRegularExpressionValidator @__ctrl;
 
-System.IServiceProvider svc = (System.IServiceProvider)System.Web.HttpRuntime.WebObjectActivator;
-if (svc != null) {
+if (System.Web.HttpRuntime.WebObjectActivator != null) {
 @__ctrl = (global::FTWebControl.FTWebRegularExpressionValidator)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::FTWebControl.FTWebRegularExpressionValidator));
 }
 else {
@@ -218,8 +216,7 @@ return @__ctrl;
     private global::FTWebControl.FTWebRequiredFieldValidator __BuildControlrfvClientId() {
         global::FTWebControl.FTWebRequiredFieldValidator @__ctrl;
 
-System.IServiceProvider svc = (System.IServiceProvider)System.Web.HttpRuntime.WebObjectActivator;
-if (svc != null) {
+if (System.Web.HttpRuntime.WebObjectActivator != null) {
 @__ctrl = (global::FTWebControl.FTWebRequiredFieldValidator)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::FTWebControl.FTWebRequiredFieldValidator));
 }
 else {
@@ -246,8 +243,7 @@ return @__ctrl;
     private global::FTWebControl.FTWebRequiredFieldValidator __BuildControlrfvPassword() {
         global::FTWebControl.FTWebRequiredFieldValidator @__ctrl;
 
-System.IServiceProvider svc = (System.IServiceProvider)System.Web.HttpRuntime.WebObjectActivator;
-if (svc != null) {
+if (System.Web.HttpRuntime.WebObjectActivator != null) {
 @__ctrl = (global::FTWebControl.FTWebRequiredFieldValidator)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::FTWebControl.FTWebRequiredFieldValidator));
 }
 else {
@@ -274,8 +270,7 @@ return @__ctrl;
     private global::FTWebControl.FTWebRequiredFieldValidator __BuildControlrfvNewPassword() {
         global::FTWebControl.FTWebRequiredFieldValidator @__ctrl;
 
-System.IServiceProvider svc = (System.IServiceProvider)System.Web.HttpRuntime.WebObjectActivator;
-if (svc != null) {
+if (System.Web.HttpRuntime.WebObjectActivator != null) {
 @__ctrl = (global::FTWebControl.FTWebRequiredFieldValidator)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::FTWebControl.FTWebRequiredFieldValidator));
 }
 else {
@@ -302,8 +297,7 @@ return @__ctrl;
     private global::FTWebControl.FTWebRequiredFieldValidator __BuildControlrfvConfirmPwd() {
         global::FTWebControl.FTWebRequiredFieldValidator @__ctrl;
 
-System.IServiceProvider svc = (System.IServiceProvider)System.Web.HttpRuntime.WebObjectActivator;
-if (svc != null) {
+if (System.Web.HttpRuntime.WebObjectActivator != null) {
 @__ctrl = (global::FTWebControl.FTWebRequiredFieldValidator)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::FTWebControl.FTWebRequiredFieldValidator));
 }
 else {
@@ -330,8 +324,7 @@ return @__ctrl;
     private global::FTWebControl.FTWebRegularExpressionValidator __BuildControlrevClientId() {
         global::FTWebControl.FTWebRegularExpressionValidator @__ctrl;
 
-System.IServiceProvider svc = (System.IServiceProvider)System.Web.HttpRuntime.WebObjectActivator;
-if (svc != null) {
+if (System.Web.HttpRuntime.WebObjectActivator != null) {
 @__ctrl = (global::FTWebControl.FTWebRegularExpressionValidator)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::FTWebControl.FTWebRegularExpressionValidator));
 }
 else {
@@ -359,8 +352,7 @@ return @__ctrl;
     private global::FTWebControl.FTWebRegularExpressionValidator __BuildControlrevPassword() {
         global::FTWebControl.FTWebRegularExpressionValidator @__ctrl;
 
-System.IServiceProvider svc = (System.IServiceProvider)System.Web.HttpRuntime.WebObjectActivator;
-if (svc != null) {
+if (System.Web.HttpRuntime.WebObjectActivator != null) {
 @__ctrl = (global::FTWebControl.FTWebRegularExpressionValidator)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::FTWebControl.FTWebRegularExpressionValidator));
 }
 else {
@@ -387,8 +379,7 @@ return @__ctrl;
     private global::FTWebControl.FTWebRegularExpressionValidator __BuildControlrevNewPassword() {
         global::FTWebControl.FTWebRegularExpressionValidator @__ctrl;
 
-System.IServiceProvider svc = (System.IServiceProvider)System.Web.HttpRuntime.WebObjectActivator;
-if (svc != null) {
+if (System.Web.HttpRuntime.WebObjectActivator != null) {
 @__ctrl = (global::FTWebControl.FTWebRegularExpressionValidator)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::FTWebControl.FTWebRegularExpressionValidator));
 }
 else {
@@ -415,8 +406,7 @@ return @__ctrl;
     private global::FTWebControl.FTWebRegularExpressionValidator __BuildControlrevConfirmPassword() {
         global::FTWebControl.FTWebRegularExpressionValidator @__ctrl;
 
-System.IServiceProvider svc = (System.IServiceProvider)System.Web.HttpRuntime.WebObjectActivator;
-if (svc != null) {
+if (System.Web.HttpRuntime.WebObjectActivator != null) {
 @__ctrl = (global::FTWebControl.FTWebRegularExpressionValidator)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::FTWebControl.FTWebRegularExpressionValidator));
 }
 else {
@@ -443,8 +433,7 @@ return @__ctrl;
     private global::System.Web.UI.WebControls.CustomValidator __BuildControlcvCompareChangePassword() {
         global::System.Web.UI.WebControls.CustomValidator @__ctrl;
 
-System.IServiceProvider svc = (System.IServiceProvider)System.Web.HttpRuntime.WebObjectActivator;
-if (svc != null) {
+if (System.Web.HttpRuntime.WebObjectActivator != null) {
 @__ctrl = (global::System.Web.UI.WebControls.CustomValidator)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.WebControls.CustomValidator));
 }
 else {
@@ -473,8 +462,7 @@ return @__ctrl;
     private global::System.Web.UI.WebControls.CustomValidator __BuildControlcvDefaultPwd() {
         global::System.Web.UI.WebControls.CustomValidator @__ctrl;
 
-System.IServiceProvider svc = (System.IServiceProvider)System.Web.HttpRuntime.WebObjectActivator;
-if (svc != null) {
+if (System.Web.HttpRuntime.WebObjectActivator != null) {
 @__ctrl = (global::System.Web.UI.WebControls.CustomValidator)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.WebControls.CustomValidator));
 }
 else {
@@ -501,8 +489,7 @@ return @__ctrl;
     private global::System.Web.UI.WebControls.CompareValidator __BuildControlCompareOldNewPassword() {
         global::System.Web.UI.WebControls.CompareValidator @__ctrl;
 
-System.IServiceProvider svc = (System.IServiceProvider)System.Web.HttpRuntime.WebObjectActivator;
-if (svc != null) {
+if (System.Web.HttpRuntime.WebObjectActivator != null) {
 @__ctrl = (global::System.Web.UI.WebControls.CompareValidator)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.WebControls.CompareValidator));
 }
 else {
@@ -535,8 +522,7 @@ return @__ctrl;
     private global::System.Web.UI.WebControls.CompareValidator __BuildControlCompareNewConfirmPassword() {
         global::System.Web.UI.WebControls.CompareValidator @__ctrl;
 
-System.IServiceProvider svc = (System.IServiceProvider)System.Web.HttpRuntime.WebObjectActivator;
-if (svc != null) {
+if (System.Web.HttpRuntime.WebObjectActivator != null) {
 @__ctrl = (global::System.Web.UI.WebControls.CompareValidator)System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.WebControls.CompareValidator));
 }
 else {
