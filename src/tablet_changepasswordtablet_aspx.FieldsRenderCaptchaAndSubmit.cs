@@ -161,7 +161,7 @@ namespace ASP {
                 result = new global::ASP.usercontrols_vkuc_ascx();
             }
             this.VKUC2 = result;
-            ((global::System.Web.UI.UserControl)(result)).InitializeAsUserControl(this.Page);
+            result.InitializeAsUserControl(this.Page);
             result.ID = "VKUC2";
             // With view state off, the keyboard control keeps nothing across postbacks and must be
             // rebuilt from scratch on each request.
@@ -242,7 +242,7 @@ namespace ASP {
             result.ApplyStyleSheetSkin(this);
             result.ID = "txtCode";
             // TabIndex is a short, so the constant is cast to one.
-            result.TabIndex = ((short)(14));
+            result.TabIndex = 14;
             this.__PageInspector_SetTraceData(new object[] { result, null, 11933, 69, false });
             return result;
         }
@@ -312,7 +312,7 @@ namespace ASP {
             result.ApplyStyleSheetSkin(this);
             result.ID = "btnSubmit";
             result.Text = "Submit";
-            result.TabIndex = ((short)(15));
+            result.TabIndex = 15;
             result.CssClass = "btn1";
             // Submit posts back and runs btnSubmit_Click. It keeps the default CausesValidation of
             // true, so page validators run first.
@@ -344,7 +344,7 @@ namespace ASP {
             result.ApplyStyleSheetSkin(this);
             result.ID = "btnRefresh";
             result.Text = "Clear";
-            result.TabIndex = ((short)(16));
+            result.TabIndex = 16;
             result.CssClass = "btn1";
             // Clear posts back without running validators, so it still works when the fields are
             // empty or invalid.

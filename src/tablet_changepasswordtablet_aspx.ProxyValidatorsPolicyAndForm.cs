@@ -213,7 +213,7 @@ namespace ASP {
             
             // Tab index 17 places the link within the page's keyboard order; changing it shifts
             // focus order relative to the other numbered inputs.
-            @__ctrl.TabIndex = ((short)(17));
+            @__ctrl.TabIndex = 17;
             
             @__ctrl.CssClass = "pL4 bd";
 

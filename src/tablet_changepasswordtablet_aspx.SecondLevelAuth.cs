@@ -276,7 +276,7 @@ namespace ASP {
             @__ctrl.CssClass = "btn1";
             // This button takes tab stop 24, which follows the disclaimer link's tabindex of 23
             // written in the literal markup.
-            @__ctrl.TabIndex = ((short)(24));
+            @__ctrl.TabIndex = 24;
             // Regenerating skips page validation, so it can be used while the code box is empty or
             // invalid.
             @__ctrl.CausesValidation = false;
