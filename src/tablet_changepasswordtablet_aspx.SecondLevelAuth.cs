@@ -65,22 +65,20 @@ namespace ASP {
             @__ctrl.ID = "divAuthSubmit";
             @__ctrl.Attributes["class"] = "flLt pL2";
             @__ctrl.Attributes["style"] = "display: none";
-            System.Web.UI.LiteralControl @__control24;
-            @__control24 = this.__BuildControl__control24();
+            System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control24();
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             // Children are added in markup order: leading whitespace, then the button, then
             // trailing whitespace. The button's index in Controls therefore depends on this
             // sequence.
-            @__parser.AddParsedSubObject(@__control24);
-            global::System.Web.UI.WebControls.Button @__control25;
-            @__control25 = this.__BuildControlbtnAuthenticate();
-            @__parser.AddParsedSubObject(@__control25);
-            System.Web.UI.LiteralControl @__control26;
-            // The builder named __control25 produces the literal stored as __control26. Go by the
-            // call, not the suffix, when matching builders to children.
-            @__control26 = this.__BuildControl__control25();
-            @__parser.AddParsedSubObject(@__control26);
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.WebControls.Button @__ctrl2;
+            @__ctrl2 = this.__BuildControlbtnAuthenticate();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control25();
+            @__parser.AddParsedSubObject(@__ctrl3);
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 13773, 322, false });
             return @__ctrl;
         }
@@ -112,14 +110,14 @@ namespace ASP {
             this.divSynch = @__ctrl;
             @__ctrl.Attributes["class"] = "row";
             @__ctrl.ID = "divSynch";
-            global::System.Web.UI.WebControls.LinkButton @__control27;
-            @__control27 = this.__BuildControlhylSync();
+            global::System.Web.UI.WebControls.LinkButton @__ctrl1;
+            @__ctrl1 = this.__BuildControlhylSync();
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             // The link is the only child added to divSynch, which makes it Controls[0].
             // __RenderdivSynch relies on that index, so adding a child before it would render the
             // wrong control.
-            @__parser.AddParsedSubObject(@__control27);
+            @__parser.AddParsedSubObject(@__ctrl1);
             // With a render delegate set, divSynch's children are drawn only where the delegate
             // calls RenderControl, not by the default child loop.
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.__RenderdivSynch));
@@ -229,25 +227,25 @@ namespace ASP {
             @__ctrl.ID = "divSync";
             // The resync box starts hidden, just like the link area above it.
             @__ctrl.Attributes["style"] = "display: none;";
-            System.Web.UI.LiteralControl @__control28;
-            @__control28 = this.__BuildControl__control26();
+            System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control26();
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             // The order here is whitespace, caption div, whitespace, input, whitespace. txtOtp2
             // sits after Text1 so the caption renders above the box.
-            @__parser.AddParsedSubObject(@__control28);
-            global::System.Web.UI.HtmlControls.HtmlGenericControl @__control29;
-            @__control29 = this.__BuildControlText1();
-            @__parser.AddParsedSubObject(@__control29);
-            System.Web.UI.LiteralControl @__control30;
-            @__control30 = this.__BuildControl__control27();
-            @__parser.AddParsedSubObject(@__control30);
-            global::System.Web.UI.HtmlControls.HtmlInputText @__control31;
-            @__control31 = this.__BuildControltxtOtp2();
-            @__parser.AddParsedSubObject(@__control31);
-            System.Web.UI.LiteralControl @__control32;
-            @__control32 = this.__BuildControl__control28();
-            @__parser.AddParsedSubObject(@__control32);
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl2;
+            @__ctrl2 = this.__BuildControlText1();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control27();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            global::System.Web.UI.HtmlControls.HtmlInputText @__ctrl4;
+            @__ctrl4 = this.__BuildControltxtOtp2();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            System.Web.UI.LiteralControl @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control28();
+            @__parser.AddParsedSubObject(@__ctrl5);
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 14515, 443, false });
             return @__ctrl;
         }
@@ -330,25 +328,25 @@ namespace ASP {
             @__ctrl.Attributes["class"] = "row txtCt";
             // The regenerate block starts hidden.
             @__ctrl.Attributes["style"] = "display: none;";
-            System.Web.UI.LiteralControl @__control34;
-            @__control34 = this.__BuildControl__control29();
+            System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control29();
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.AddParsedSubObject(@__control34);
-            global::FTWebControl.FTWebButton @__control35;
-            @__control35 = this.__BuildControlhpGenerateCipher();
-            @__parser.AddParsedSubObject(@__control35);
-            System.Web.UI.LiteralControl @__control36;
-            @__control36 = this.__BuildControl__control30();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::FTWebControl.FTWebButton @__ctrl2;
+            @__ctrl2 = this.__BuildControlhpGenerateCipher();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control30();
             // The order is whitespace, button, span opener, cooling text, span closer. Moving the
             // literal control out of the middle would leave the span unclosed or empty.
-            @__parser.AddParsedSubObject(@__control36);
-            global::FTWebControl.FTWebLiteral @__control37;
-            @__control37 = this.__BuildControllblCoolingPeriodText();
-            @__parser.AddParsedSubObject(@__control37);
-            System.Web.UI.LiteralControl @__control38;
-            @__control38 = this.__BuildControl__control31();
-            @__parser.AddParsedSubObject(@__control38);
+            @__parser.AddParsedSubObject(@__ctrl3);
+            global::FTWebControl.FTWebLiteral @__ctrl4;
+            @__ctrl4 = this.__BuildControllblCoolingPeriodText();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            System.Web.UI.LiteralControl @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control31();
+            @__parser.AddParsedSubObject(@__ctrl5);
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 15114, 601, false });
             return @__ctrl;
         }
@@ -401,17 +399,17 @@ namespace ASP {
             @__ctrl.ID = "divDisclaimer";
             // The disclaimer starts hidden, just like the other optional blocks.
             @__ctrl.Attributes["style"] = "display: none;";
-            global::System.Web.UI.LiteralControl @__control39;
-            @__control39 = this.__BuildControl__control32();
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control32();
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.AddParsedSubObject(@__control39);
-            global::FTWebControl.FTWebLiteral @__control40;
-            @__control40 = this.__BuildControltnc();
-            @__parser.AddParsedSubObject(@__control40);
-            System.Web.UI.LiteralControl @__control41;
-            @__control41 = this.__BuildControl__control33();
-            @__parser.AddParsedSubObject(@__control41);
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::FTWebControl.FTWebLiteral @__ctrl2;
+            @__ctrl2 = this.__BuildControltnc();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control33();
+            @__parser.AddParsedSubObject(@__ctrl3);
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 15801, 398, false });
             return @__ctrl;
         }
@@ -570,63 +568,63 @@ namespace ASP {
             // The whole second-step section starts hidden. Each inner block has its own hidden
             // style, so showing this div alone does not reveal them.
             @__ctrl.Attributes["style"] = "display: none;";
-            global::System.Web.UI.HtmlControls.HtmlGenericControl @__control42;
-            @__control42 = this.__BuildControlCipherOtpMsgtag();
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl1;
+            @__ctrl1 = this.__BuildControlCipherOtpMsgtag();
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             // Children are added in this fixed order, which defines their Controls indices.
             // __RenderdivSecondLevelAuth receives this container as parameterContainer. Reordering
             // or inserting children changes which control each index points to.
-            @__parser.AddParsedSubObject(@__control42);
-            global::System.Web.UI.HtmlControls.HtmlGenericControl @__control43;
-            @__control43 = this.__BuildControllblOtp1();
-            @__parser.AddParsedSubObject(@__control43);
-            global::System.Web.UI.HtmlControls.HtmlInputText @__control45;
-            @__control45 = this.__BuildControltxtOtp1();
-            @__parser.AddParsedSubObject(@__control45);
-            global::System.Web.UI.HtmlControls.HtmlGenericControl @__control47;
-            @__control47 = this.__BuildControldivAuthSubmit();
-            @__parser.AddParsedSubObject(@__control47);
-            global::System.Web.UI.HtmlControls.HtmlGenericControl @__control49;
-            @__control49 = this.__BuildControldivSynch();
-            @__parser.AddParsedSubObject(@__control49);
-            global::System.Web.UI.HtmlControls.HtmlGenericControl @__control51;
-            @__control51 = this.__BuildControldivSync();
-            @__parser.AddParsedSubObject(@__control51);
-            global::System.Web.UI.HtmlControls.HtmlGenericControl @__control53;
-            @__control53 = this.__BuildControldivGenPTN();
-            @__parser.AddParsedSubObject(@__control53);
-            global::System.Web.UI.HtmlControls.HtmlGenericControl @__control55;
-            @__control55 = this.__BuildControldivDisclaimer();
-            @__parser.AddParsedSubObject(@__control55);
-            global::System.Web.UI.WebControls.Label @__control57;
-            @__control57 = this.__BuildControllblAuth();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl2;
+            @__ctrl2 = this.__BuildControllblOtp1();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            global::System.Web.UI.HtmlControls.HtmlInputText @__ctrl3;
+            @__ctrl3 = this.__BuildControltxtOtp1();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl4;
+            @__ctrl4 = this.__BuildControldivAuthSubmit();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl5;
+            @__ctrl5 = this.__BuildControldivSynch();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl6;
+            @__ctrl6 = this.__BuildControldivSync();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl7;
+            @__ctrl7 = this.__BuildControldivGenPTN();
+            @__parser.AddParsedSubObject(@__ctrl7);
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl8;
+            @__ctrl8 = this.__BuildControldivDisclaimer();
+            @__parser.AddParsedSubObject(@__ctrl8);
+            global::System.Web.UI.WebControls.Label @__ctrl9;
+            @__ctrl9 = this.__BuildControllblAuth();
             // The error label comes after the action blocks and before the validator, so messages
             // appear beneath the buttons.
-            @__parser.AddParsedSubObject(@__control57);
-            global::System.Web.UI.WebControls.CustomValidator @__control59;
-            @__control59 = this.__BuildControlcvAuthDetails();
-            @__parser.AddParsedSubObject(@__control59);
-            global::System.Web.UI.HtmlControls.HtmlInputHidden @__control61;
-            @__control61 = this.__BuildControlhidAction();
+            @__parser.AddParsedSubObject(@__ctrl9);
+            global::System.Web.UI.WebControls.CustomValidator @__ctrl10;
+            @__ctrl10 = this.__BuildControlcvAuthDetails();
+            @__parser.AddParsedSubObject(@__ctrl10);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl11;
+            @__ctrl11 = this.__BuildControlhidAction();
             // The hidden fields come last. Their position affects only indices and layout, not the
             // values they post.
-            @__parser.AddParsedSubObject(@__control61);
-            global::System.Web.UI.HtmlControls.HtmlInputHidden @__control63;
-            @__control63 = this.__BuildControlhidPassword();
-            @__parser.AddParsedSubObject(@__control63);
-            global::System.Web.UI.HtmlControls.HtmlInputHidden @__control65;
-            @__control65 = this.__BuildControlhidNewPwd();
-            @__parser.AddParsedSubObject(@__control65);
-            global::System.Web.UI.HtmlControls.HtmlInputHidden @__control67;
-            @__control67 = this.__BuildControlhidVendor();
-            @__parser.AddParsedSubObject(@__control67);
-            global::System.Web.UI.HtmlControls.HtmlInputHidden @__control69;
-            @__control69 = this.__BuildControlhidCoolCounter();
-            @__parser.AddParsedSubObject(@__control69);
-            global::System.Web.UI.HtmlControls.HtmlInputHidden @__control71;
-            @__control71 = this.__BuildControlhidCPFlag();
-            @__parser.AddParsedSubObject(@__control71);
+            @__parser.AddParsedSubObject(@__ctrl11);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl12;
+            @__ctrl12 = this.__BuildControlhidPassword();
+            @__parser.AddParsedSubObject(@__ctrl12);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl13;
+            @__ctrl13 = this.__BuildControlhidNewPwd();
+            @__parser.AddParsedSubObject(@__ctrl13);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl14;
+            @__ctrl14 = this.__BuildControlhidVendor();
+            @__parser.AddParsedSubObject(@__ctrl14);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl15;
+            @__ctrl15 = this.__BuildControlhidCoolCounter();
+            @__parser.AddParsedSubObject(@__ctrl15);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl16;
+            @__ctrl16 = this.__BuildControlhidCPFlag();
+            @__parser.AddParsedSubObject(@__ctrl16);
             // The render delegate replaces default child rendering for this div. Each child added
             // above appears only if that method renders it.
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.__RenderdivSecondLevelAuth));
