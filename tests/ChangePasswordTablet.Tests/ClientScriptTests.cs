@@ -1,7 +1,7 @@
 using PuppeteerSharp;
 using Xunit;
 
-/// <summary>The client script's jobs, in Debian's chromium.</summary>
+/// <summary>What the client script does, in Debian's chromium.</summary>
 public class ClientScriptTests : IDisposable
 {
     readonly Site site = new Site();
